@@ -8,7 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// Brake section. c36 switches whether the brake code-list fields and stlpecMedzera are
     /// targeted.
     /// </summary>
-    public class ESEHK : ValidationSectionBase
+    public partial class ESEHK : ValidationSectionBase
     {
         /// <summary>
         /// This property carries two conditions. On c36=0 they target the brake fields and the

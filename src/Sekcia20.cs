@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Gearbox section. c20 switches between a code-list gearbox and a gear count.
     /// </summary>
-    public class Sekcia20 : ValidationSectionBase
+    public partial class Sekcia20 : ValidationSectionBase
     {
         /// <summary>
         /// When c20=0, the condition targets pocetStupnovMotor.

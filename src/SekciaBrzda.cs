@@ -8,7 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// Brake types section. Nearly every field is gated by the 1.17 version applicability under its
     /// own token.
     /// </summary>
-    public class SekciaBrzda : ValidationSectionBase
+    public partial class SekciaBrzda : ValidationSectionBase
     {
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]

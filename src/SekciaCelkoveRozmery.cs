@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Overall dimensions section. Length, width and height are integers checked against 0.
     /// </summary>
-    public class SekciaCelkoveRozmery : ValidationSectionBase
+    public partial class SekciaCelkoveRozmery : ValidationSectionBase
     {
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]

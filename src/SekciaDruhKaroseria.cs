@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Body type section, validated against the BodyTypes code list.
     /// </summary>
-    public class SekciaDruhKaroseria : ValidationSectionBase
+    public partial class SekciaDruhKaroseria : ValidationSectionBase
     {
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]

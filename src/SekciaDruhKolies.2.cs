@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Wheel configuration section, validated against WheelConfigurationList.
     /// </summary>
-    public class SekciaDruhKolies : ValidationSectionBase
+    public partial class SekciaDruhKolies : ValidationSectionBase
     {
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]

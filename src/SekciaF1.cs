@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Maximum mass section. The mass and c32 both depend on the 1.17 version token F1.
     /// </summary>
-    public class SekciaF1 : ValidationSectionBase
+    public partial class SekciaF1 : ValidationSectionBase
     {
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]

@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Combination mass section. c34 is checked numerically as well, unlike most trailing fields.
     /// </summary>
-    public class SekciaF3 : ValidationSectionBase
+    public partial class SekciaF3 : ValidationSectionBase
     {
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]

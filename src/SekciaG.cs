@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Operating mass section.
     /// </summary>
-    public class SekciaG : ValidationSectionBase
+    public partial class SekciaG : ValidationSectionBase
     {
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]

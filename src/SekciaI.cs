@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Axle section. There are axle count, driven axle count and four per-axle integers.
     /// </summary>
-    public class SekciaI : ValidationSectionBase
+    public partial class SekciaI : ValidationSectionBase
     {
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]

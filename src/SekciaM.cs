@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Steering axle section, validated against SteeringAxleTypeList.
     /// </summary>
-    public class SekciaM : ValidationSectionBase
+    public partial class SekciaM : ValidationSectionBase
     {
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]

@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Axle load section. There are four axle masses, each decimal and checked against 0.
     /// </summary>
-    public class SekciaN : ValidationSectionBase
+    public partial class SekciaN : ValidationSectionBase
     {
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]

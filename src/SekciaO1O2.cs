@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Towable mass section, covering braked and unbraked masses.
     /// </summary>
-    public class SekciaO1O2 : ValidationSectionBase
+    public partial class SekciaO1O2 : ValidationSectionBase
     {
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]

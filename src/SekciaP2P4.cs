@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Power and engine speed section. Each numeric field is required and is checked against 0.
     /// </summary>
-    public class SekciaP2P4 : ValidationSectionBase
+    public partial class SekciaP2P4 : ValidationSectionBase
     {
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]

@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Fuel section. The code and the language-specific name are cross-checked against two lists.
     /// </summary>
-    public class SekciaP3 : ValidationSectionBase
+    public partial class SekciaP3 : ValidationSectionBase
     {
         /// <summary>
         /// Validated against FuelList, where the item-name field comes before the code field in the

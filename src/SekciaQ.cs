@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Power section. Only c19 carries a numeric check; VykonMotor is required but unranged.
     /// </summary>
-    public class SekciaQ : ValidationSectionBase
+    public partial class SekciaQ : ValidationSectionBase
     {
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]

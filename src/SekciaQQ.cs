@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Bed count section. Every field is governed by the 1.17 version applicability.
     /// </summary>
-    public class SekciaQQ : ValidationSectionBase
+    public partial class SekciaQQ : ValidationSectionBase
     {
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]

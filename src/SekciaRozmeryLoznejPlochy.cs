@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Cargo area dimensions section. Its length and width use the decimal relation to 0.
     /// </summary>
-    public class SekciaRozmeryLoznejPlochy : ValidationSectionBase
+    public partial class SekciaRozmeryLoznejPlochy : ValidationSectionBase
     {
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]

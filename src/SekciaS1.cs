@@ -7,7 +7,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// <summary>
     /// Seat count section. PocetMiestKaroseria and NudzoveKaroseria carry no validators.
     /// </summary>
-    public class SekciaS1 : ValidationSectionBase
+    public partial class SekciaS1 : ValidationSectionBase
     {
         /// <summary>
         /// The negated integer relation uses 1 here, while the neighbouring seat fields use 0.

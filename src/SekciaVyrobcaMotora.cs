@@ -8,7 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// Engine manufacturer section. It follows the same code-list or free-text switch as sekcia9,
     /// keyed on spa.
     /// </summary>
-    public class SekciaVyrobcaMotora : ValidationSectionBase
+    public partial class SekciaVyrobcaMotora : ValidationSectionBase
     {
         /// <summary>
         /// When spa=1, the condition targets VyrobcaMotoraMotor.

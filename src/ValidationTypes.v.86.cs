@@ -1576,6 +1576,17 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
                 _doplnujuceUdaje = value;
             }
         }
+        public string lbDU
+        {
+            get
+            {
+                return _lbDU;
+            }
+            set
+            {
+                _lbDU = value;
+            }
+        }
     }
     public partial class SecInaVybava : ValidationSectionBase
     {

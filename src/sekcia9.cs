@@ -8,7 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
     /// Section holding the vehicle manufacturer. The flag c9 chooses between a code-list entry and
     /// free text, and the attributes below keep that choice consistent.
     /// </summary>
-    public class sekcia9 : ValidationSectionBase
+    public partial class sekcia9 : ValidationSectionBase
     {
         /// <summary>
         /// All validators on a property are combined with And, so every one of them must pass. Here
