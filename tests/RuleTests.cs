@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using renbeZo.Common.Validation.ValidationTypeClasses;
+using renbeZo.Common.Validation.Validators;
 using renbeZo.ValidationTypes.FormVersion.v246;
 using Xunit;
 using static ValidationTypes.Tests.FormTests;
@@ -46,7 +47,7 @@ namespace ValidationTypes.Tests
             mass.HmotnostJazdnejSupravyRozmery = "1,5";
             mass.c34 = "";
             Assert.Equal(new[] { "/HmotnostJazdnejSupravyRozmery", "/c34" }, Errors(mass, "1.17"));
-            Assert.Equal("ErrorTemplateDateRangeNotMet", renbeZo.Common.Validation.Validators.SectionValidator.Validate(mass, "1.17")[0].Tag);
+            Assert.Equal("ErrorTemplateDateRangeNotMet", SectionValidator.Validate(mass, "1.17")[0].Tag);
         }
 
         [Fact]
