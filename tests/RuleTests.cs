@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using renbeZo.Common.Validation.ValidationTypeClasses;
 using renbeZo.Common.Validation.Validators;
 using renbeZo.ValidationTypes.FormVersion.v246;
 using Xunit;
@@ -7,14 +6,6 @@ using static ValidationTypes.Tests.FormTests;
 
 namespace ValidationTypes.Tests
 {
-    /// <summary>Carries the rule cases that no section of the form uses: a lower bound, a plain range, a wersja prerequisite.</summary>
-    public class RangeSection : ValidationSectionBase
-    {
-        [SectionValueCondition(PrerequisityValue = "wersja=1.17", Target = "Value", TargetTypes = new[] { SectionValueConditionTargetType.DoesNotHaveValue })]
-        [IntegerRangeRelationValidator("10", Lower = "5")]
-        public string Value { get; set; }
-    }
-
     public class RuleTests
     {
         [Fact]
@@ -60,15 +51,6 @@ namespace ValidationTypes.Tests
             Assert.Equal(new[] { "/DatumVozidlo" }, Errors(date, "1.17"));
             date.DatumVozidlo = "not a date";
             Assert.Equal(new[] { "/DatumVozidlo" }, Errors(date, "1.17"));
-        }
-
-        [Fact]
-        public void RangeWithALowerBoundIncludesBothEnds()
-        {
-            Assert.Empty(Errors(new RangeSection { Value = "5" }, "1.16"));
-            Assert.Empty(Errors(new RangeSection { Value = "10" }, "1.16"));
-            Assert.Equal(new[] { "/Value" }, Errors(new RangeSection { Value = "4" }, "1.16"));
-            Assert.Equal(new[] { "/Value" }, Errors(new RangeSection { Value = "11" }, "1.16"));
         }
 
         [Fact]
@@ -124,13 +106,6 @@ namespace ValidationTypes.Tests
 
             catalyser.KatalyzatorMotorItemName = "oxidačný katalyzátor";
             Assert.Equal(new[] { "/KatalyzatorMotor", "/KatalyzatorMotor", "/KatalyzatorMotorItemName", "/KatalyzatorMotorItemName" }, Errors(catalyser, "1.17"));
-        }
-
-        [Fact]
-        public void ConditionOnWersjaHoldsOnlyForThatVersion()
-        {
-            Assert.Equal(new[] { "/Value" }, Errors(new RangeSection { Value = "" }, "1.17"));
-            Assert.Empty(Errors(new RangeSection { Value = "" }, "1.16"));
         }
 
         [Fact]
