@@ -5,7 +5,7 @@ using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 namespace renbeZo.ValidationTypes.FormVersion.v246
 {
     /// <summary>
-    /// Power section. Only c19 carries a numeric check; VykonMotor is required but unranged.
+    /// Power section. VykonMotor carries the numeric check; c19 is only required.
     /// </summary>
     public partial class SekciaQ : ValidationSectionBase
     {
@@ -18,17 +18,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v246
         }
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]
+        [DecimalRangeRelationValidator("0", Negated = true, Tag = "ErrorTemplateDateRangeNotMet")]
         public string VykonMotor
         {
             get { return _VykonMotor; }
             set { _VykonMotor = value; }
         }
-        /// <summary>
-        /// The decimal relation to 0 sits on c19, not on VykonMotor.
-        /// </summary>
         [ValidatorComposition(CompositionType.And)]
         [NotEmptyValidator(MessageTemplateResourceType = typeof(Messages), MessageTemplateResourceName = "ValidationHasErrors")]
-        [DecimalRangeRelationValidator("0", Negated = true, Tag = "ErrorTemplateDateRangeNotMet")]
         public string c19
         {
             get { return _c19; }

@@ -39,6 +39,7 @@ namespace ValidationTypes.Tests
             mass.c34 = "";
             Assert.Equal(new[] { "/HmotnostJazdnejSupravyRozmery", "/c34" }, Errors(mass, "1.17"));
             Assert.Equal("ErrorTemplateDateRangeNotMet", SectionValidator.Validate(mass, "1.17")[0].Tag);
+            Assert.Equal(new[] { "/VykonMotor" }, Errors(new SekciaQ { Q = "Q", VykonMotor = "81 kW", c19 = "c19" }, "1.17"));
         }
 
         [Fact]
